@@ -36,7 +36,7 @@ namespace Zalnodor.MapDownloader
         private System.ComponentModel.IContainer components = null;
         private System.Windows.Forms.Label labelMessage;
         private System.Windows.Forms.Button buttonCancel;
-        private System.Windows.Forms.PictureBox pictureBox1;
+        private System.Windows.Forms.PictureBox pictureBoxActivityIndicator;
 
         // モデルID
         private string _modelID = string.Empty;
@@ -216,8 +216,8 @@ namespace Zalnodor.MapDownloader
         {
             this.labelMessage = new System.Windows.Forms.Label();
             this.buttonCancel = new System.Windows.Forms.Button();
-            this.pictureBox1 = new System.Windows.Forms.PictureBox();
-            ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).BeginInit();
+            this.pictureBoxActivityIndicator = new System.Windows.Forms.PictureBox();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBoxActivityIndicator)).BeginInit();
             this.SuspendLayout();
             // 
             // labelMessage
@@ -239,22 +239,22 @@ namespace Zalnodor.MapDownloader
             this.buttonCancel.UseVisualStyleBackColor = true;
             this.buttonCancel.Click += new System.EventHandler(this.buttonCancel_Click);
             // 
-            // pictureBox1
+            // pictureBoxActivityIndicator
             // 
-            this.pictureBox1.Image = Resources.ActivityIndicator;
-            this.pictureBox1.Location = new System.Drawing.Point(134, 46);
-            this.pictureBox1.Name = "pictureBox1";
-            this.pictureBox1.Size = new System.Drawing.Size(48, 38);
-            this.pictureBox1.SizeMode = System.Windows.Forms.PictureBoxSizeMode.CenterImage;
-            this.pictureBox1.TabIndex = 3;
-            this.pictureBox1.TabStop = false;
+            this.pictureBoxActivityIndicator.Image = Resources.ActivityIndicator;
+            this.pictureBoxActivityIndicator.Location = new System.Drawing.Point(134, 46);
+            this.pictureBoxActivityIndicator.Name = "pictureBoxActivityIndicator";
+            this.pictureBoxActivityIndicator.Size = new System.Drawing.Size(48, 38);
+            this.pictureBoxActivityIndicator.SizeMode = System.Windows.Forms.PictureBoxSizeMode.CenterImage;
+            this.pictureBoxActivityIndicator.TabIndex = 3;
+            this.pictureBoxActivityIndicator.TabStop = false;
             // 
             // UpdateModelListForm
             // 
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Inherit;
             this.ClientSize = new System.Drawing.Size(317, 134);
             this.ControlBox = false;
-            this.Controls.Add(this.pictureBox1);
+            this.Controls.Add(this.pictureBoxActivityIndicator);
             this.Controls.Add(this.buttonCancel);
             this.Controls.Add(this.labelMessage);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
@@ -264,7 +264,7 @@ namespace Zalnodor.MapDownloader
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "UpdateModelListForm";
             this.Shown += new System.EventHandler(this.UpdateModelListForm_Shown);
-            ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBoxActivityIndicator)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();
         }
